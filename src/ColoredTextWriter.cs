@@ -1,0 +1,4 @@
+namespace App
+{
+    public delegate void ColoredTextWriter(string text, int row, string color);
+}

@@ -1,0 +1,9 @@
+namespace App
+{
+    using System;
+
+    internal sealed class FormatSettings
+    {
+        internal static IFormatProvider FormatProvider;
+    }
+}

@@ -1,0 +1,4 @@
+namespace App
+{
+    public delegate void HostFileNoteHandler(string hostname, string filePath, string notes);
+}

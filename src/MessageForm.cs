@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace App
+{
+    public sealed class MessageForm : Form
+    {
+        private MainForm mainForm;
+
+        private IContainer components;
+
+        private TextBox textBox1;
+
+        private Button button1;
+
+        private Button button2;
+
+        [DebuggerStepThrough]
+        [DebuggerNonUserCode]
+        public MessageForm(MainForm owner, string message)
+        {
+            InitializeComponent();
+            mainForm = owner;
+            InstanceHolder122.Call(textBox1, message);
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerStepThrough]
+        private void HandleThirdEvent(object sender, EventArgs e)
+        {
+            MessageFormThirdHandler.Instance.Invoke(this, sender, e);
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerStepThrough]
+        private void HandleFirstEvent(object sender, EventArgs e)
+        {
+            MessageFormFirstHandler.Instance.Invoke(this, sender, e);
+        }
+
+        [DebuggerNonUserCode]
+        [DebuggerStepThrough]
+        protected override void Dispose(bool disposing)
+        {
+            MessageFormDisposer.Instance.Invoke(this, disposing);
+        }
+
+        [DebuggerStepThrough]
+        [DebuggerNonUserCode]
+        private void InitializeComponent()
+        {
+            MessageFormInitializer.Instance.Invoke(this);
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace App
+{
+    public delegate void ServiceRowWriter(string services, int row, string color);
+}
