@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace App
 {
-    public sealed class MessageForm : Form
+    public sealed partial class MessageForm : Form
     {
         private MainForm mainForm;
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace App
 {
-    public sealed class ProxyTypeFour : Form
+    public sealed partial class ProxyTypeFour : Form
     {
         private MainForm mainForm;
 
@@ -33,7 +33,7 @@ namespace App
         [DebuggerNonUserCode]
         public ProxyTypeFour(MainForm owner)
         {
-            featureFlag = ConstantTable.GetValue(17940) != 0;
+            featureFlag = ValueReader.ReadInt32(17940) != 0;
             InitializeComponent();
             mainForm = owner;
         }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace App
 {
-    public sealed class ProxyTypeThree : Form
+    public sealed partial class ProxyTypeThree : Form
     {
         private IContainer components;
 
@@ -49,7 +49,7 @@ namespace App
         [DebuggerStepThrough]
         public ProxyTypeThree(MainForm owner)
         {
-            featureFlag = ConstantTable.GetValue(18448) != 0;
+            featureFlag = ValueReader.ReadInt32(18448) != 0;
             InitializeComponent();
             mainForm = owner;
         }

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace App
+{
+    public sealed class GridHost : DataGridView
+    {
+    }
+}
