@@ -1,6 +1,8 @@
 namespace App {
     using System;
     using System.ComponentModel;
+    using System.Drawing;
+    using System.Linq;
     using System.Net.NetworkInformation;
     using System.Windows.Forms;
     using System.Management;
@@ -123,6 +125,43 @@ namespace App {
 
         protected override void Dispose(bool disposing) {
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Stores the typed wake timeout in the preferences form. An empty box keeps the old value.
+        /// </summary>
+        private void saveButton_Click(object sender, EventArgs e) {
+            if (int.TryParse(textBox_SecondsTryWake.Text, out int secondsTryWake)) {
+                preferences.LimitValue01 = secondsTryWake;
+            }
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void cancelButton_Click(object sender, EventArgs e) {
+            Close();
+        }
+
+        /// <summary>
+        /// Keeps only the digits of the wake timeout.
+        /// </summary>
+        private void textBox_SecondsTryWake_TextChanged(object sender, EventArgs e) {
+            string digits = string.Concat(textBox_SecondsTryWake.Text.Where(c => c >= '0' && c <= '9'));
+            if (digits != textBox_SecondsTryWake.Text) {
+                textBox_SecondsTryWake.Text = digits;
+                textBox_SecondsTryWake.SelectionStart = digits.Length;
+            }
+        }
+
+        private void SetThemeGraphics() {
+            panel_TextColor_Green.BackColor = Color.Green;
+            panel_BackColor_Green.BackColor = Color.Green;
+            panel_TextColor_Red.BackColor = Color.Red;
+            panel_TextColor_Blue.BackColor = Color.Blue;
+        }
+
+        private void SetLanguage() {
+            Text = Name;
         }
 
         /// <summary>
