@@ -72,42 +72,35 @@ namespace App.Tests
             form.Close();
         }
 
-        [Fact]
-        public void ProxyTypeFourFollowsItsCheckBoxAndOkCloses()
+        /// <summary>Opens the dialog from the Tools menu, turns its check box over and closes it by the button.</summary>
+        private static void CheckBoxSetsFeatureFlagAndButtonCloses<T>(string menuItem, string button, DialogResult result) where T : Form
         {
             MainForm form = OpenMainWindow();
 
-            ProxyTypeFour dialog = Dialogs.WhileShown<ProxyTypeFour>(MenuItem(form, "toolsMenuItem", "detailMenuItem02").PerformClick, four =>
+            T dialog = Dialogs.WhileShown<T>(MenuItem(form, "toolsMenuItem", menuItem).PerformClick, shown =>
             {
-                CheckBox checkBox = Dialogs.Find<CheckBox>(four, "checkBox1");
-                Assert.Equal(Dialogs.FeatureFlag(four), checkBox.Checked);
+                CheckBox checkBox = Dialogs.Find<CheckBox>(shown, "checkBox1");
+                Assert.Equal(Dialogs.FeatureFlag(shown), checkBox.Checked);
                 checkBox.Checked = !checkBox.Checked;
-                Assert.Equal(checkBox.Checked, Dialogs.FeatureFlag(four));
-                Dialogs.Find<Button>(four, "button1").PerformClick();
+                Assert.Equal(checkBox.Checked, Dialogs.FeatureFlag(shown));
+                Dialogs.Find<Button>(shown, button).PerformClick();
             });
 
-            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            Assert.Equal(result, dialog.DialogResult);
             Assert.True(dialog.IsDisposed);
             form.Close();
         }
 
         [Fact]
+        public void ProxyTypeFourFollowsItsCheckBoxAndOkCloses()
+        {
+            CheckBoxSetsFeatureFlagAndButtonCloses<ProxyTypeFour>("detailMenuItem02", "button1", DialogResult.OK);
+        }
+
+        [Fact]
         public void ProxyTypeThreeFollowsItsCheckBoxAndCancelCloses()
         {
-            MainForm form = OpenMainWindow();
-
-            ProxyTypeThree dialog = Dialogs.WhileShown<ProxyTypeThree>(MenuItem(form, "toolsMenuItem", "detailMenuItem01").PerformClick, three =>
-            {
-                CheckBox checkBox = Dialogs.Find<CheckBox>(three, "checkBox1");
-                Assert.Equal(Dialogs.FeatureFlag(three), checkBox.Checked);
-                checkBox.Checked = !checkBox.Checked;
-                Assert.Equal(checkBox.Checked, Dialogs.FeatureFlag(three));
-                Dialogs.Find<Button>(three, "button2").PerformClick();
-            });
-
-            Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
-            Assert.True(dialog.IsDisposed);
-            form.Close();
+            CheckBoxSetsFeatureFlagAndButtonCloses<ProxyTypeThree>("detailMenuItem01", "button2", DialogResult.Cancel);
         }
     }
 }
