@@ -165,7 +165,7 @@ namespace App {
         }
 
         /// <summary>
-        /// Creates and places the controls. The client size can grow from 448x501 up to 598x540.
+        /// Creates and places the controls. The dialog opens at a client size of 582x501; its window can be sized from 448x501 up to 598x540.
         /// </summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
@@ -399,7 +399,7 @@ namespace App {
             // 
             // Configuration
             // 
-            this.ClientSize = new System.Drawing.Size(448, 501);
+            this.ClientSize = new System.Drawing.Size(582, 501);
             this.Controls.Add(this.checkBox_BackRed);
             this.Controls.Add(this.panel_TextColor_Blue);
             this.Controls.Add(this.panel_TextColor_Red);

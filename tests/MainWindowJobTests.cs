@@ -47,7 +47,9 @@ namespace App.Tests
                 Assert.Equal("25", timeout.Text);
                 timeout.Text = "4x2";
                 Assert.Equal("42", timeout.Text);
-                Dialogs.Find<Button>(settings, "SaveButton").PerformClick();
+                Button save = Dialogs.Find<Button>(settings, "SaveButton");
+                Assert.True(save.Right <= settings.ClientSize.Width, "Save lies past the dialog's right edge");
+                save.PerformClick();
             });
 
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
