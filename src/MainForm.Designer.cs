@@ -20,8 +20,8 @@ namespace App
             this.exitMenuItem = new ToolStripMenuItem();
             this.toolsMenuItem = new ToolStripMenuItem();
             this.settingsMenuItem = new ToolStripMenuItem();
-            this.detailMenuItem01 = new ToolStripMenuItem();
-            this.detailMenuItem02 = new ToolStripMenuItem();
+            this.proxyTypeThreeMenuItem = new ToolStripMenuItem();
+            this.proxyTypeFourMenuItem = new ToolStripMenuItem();
             this.helpMenuItem = new ToolStripMenuItem();
             this.helpAboutMenuItem = new ToolStripMenuItem();
             this.mainMenuStrip.SuspendLayout();
@@ -42,11 +42,11 @@ namespace App
             // 
             this.exitMenuItem.Name = "exitMenuItem";
             this.exitMenuItem.Text = "Exit";
-            this.exitMenuItem.Click += new System.EventHandler(this.ForwardEventOne);
+            this.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
             // 
             // toolsMenuItem
             // 
-            this.toolsMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.settingsMenuItem, this.detailMenuItem01, this.detailMenuItem02 });
+            this.toolsMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.settingsMenuItem, this.proxyTypeThreeMenuItem, this.proxyTypeFourMenuItem });
             this.toolsMenuItem.Name = "toolsMenuItem";
             this.toolsMenuItem.Text = "Tools";
             // 
@@ -54,19 +54,19 @@ namespace App
             // 
             this.settingsMenuItem.Name = "settingsMenuItem";
             this.settingsMenuItem.Text = "Settings";
-            this.settingsMenuItem.Click += new System.EventHandler(this.ForwardEventTwo);
+            this.settingsMenuItem.Click += new System.EventHandler(this.settingsMenuItem_Click);
             // 
-            // detailMenuItem01
+            // proxyTypeThreeMenuItem
             // 
-            this.detailMenuItem01.Name = "detailMenuItem01";
-            this.detailMenuItem01.Text = nameof(ProxyTypeThree);
-            this.detailMenuItem01.Click += new System.EventHandler(this.ForwardEventFour);
+            this.proxyTypeThreeMenuItem.Name = "proxyTypeThreeMenuItem";
+            this.proxyTypeThreeMenuItem.Text = nameof(ProxyTypeThree);
+            this.proxyTypeThreeMenuItem.Click += new System.EventHandler(this.proxyTypeThreeMenuItem_Click);
             // 
-            // detailMenuItem02
+            // proxyTypeFourMenuItem
             // 
-            this.detailMenuItem02.Name = "detailMenuItem02";
-            this.detailMenuItem02.Text = nameof(ProxyTypeFour);
-            this.detailMenuItem02.Click += new System.EventHandler(this.ForwardEventFive);
+            this.proxyTypeFourMenuItem.Name = "proxyTypeFourMenuItem";
+            this.proxyTypeFourMenuItem.Text = nameof(ProxyTypeFour);
+            this.proxyTypeFourMenuItem.Click += new System.EventHandler(this.proxyTypeFourMenuItem_Click);
             // 
             // helpMenuItem
             // 
@@ -78,7 +78,7 @@ namespace App
             // 
             this.helpAboutMenuItem.Name = "helpAboutMenuItem";
             this.helpAboutMenuItem.Text = "About";
-            this.helpAboutMenuItem.Click += new System.EventHandler(this.ForwardEventThree);
+            this.helpAboutMenuItem.Click += new System.EventHandler(this.helpAboutMenuItem_Click);
             // 
             // MainForm
             // 

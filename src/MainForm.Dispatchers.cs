@@ -5,23 +5,23 @@ using System.Windows.Forms;
 
 namespace App
 {
-    internal static class BirchValley
+    internal static class ExitMenuItemHandler
     {
         internal static Action<MainForm, object, EventArgs> Dispatcher = (form, sender, e) => form.Close();
     }
 
-    internal static class RelayTarget07
+    internal static class SettingsMenuItemHandler
     {
         internal static Action<MainForm, object, EventArgs> Dispatcher = (form, sender, e) =>
         {
-            using (var dialog = new MainForm2(form, form.LimitValue01))
+            using (var dialog = new MainForm2(form, form.SecondsTryWake))
             {
                 dialog.ShowDialog(form);
             }
         };
     }
 
-    internal static class RelayTarget08
+    internal static class AboutMenuItemHandler
     {
         internal static Action<MainForm, object, EventArgs> Dispatcher = (form, sender, e) =>
         {
@@ -32,7 +32,7 @@ namespace App
         };
     }
 
-    internal static class RelayTarget09
+    internal static class ProxyTypeThreeMenuItemHandler
     {
         internal static Action<MainForm, object, EventArgs> Dispatcher = (form, sender, e) =>
         {
@@ -43,7 +43,7 @@ namespace App
         };
     }
 
-    internal static class RelayTarget10
+    internal static class ProxyTypeFourMenuItemHandler
     {
         internal static Action<MainForm, object, EventArgs> Dispatcher = (form, sender, e) =>
         {

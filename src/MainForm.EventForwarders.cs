@@ -43,37 +43,37 @@ namespace App
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void ForwardEventOne(object sender, EventArgs e)
+		private void exitMenuItem_Click(object sender, EventArgs e)
 		{
-			BirchValley.Dispatcher(this, sender, e);
+			ExitMenuItemHandler.Dispatcher(this, sender, e);
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void ForwardEventTwo(object sender, EventArgs e)
+		private void settingsMenuItem_Click(object sender, EventArgs e)
 		{
-			RelayTarget07.Dispatcher(this, sender, e);
+			SettingsMenuItemHandler.Dispatcher(this, sender, e);
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void ForwardEventThree(object sender, EventArgs e)
+		private void helpAboutMenuItem_Click(object sender, EventArgs e)
 		{
-			RelayTarget08.Dispatcher(this, sender, e);
+			AboutMenuItemHandler.Dispatcher(this, sender, e);
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void ForwardEventFour(object sender, EventArgs e)
+		private void proxyTypeThreeMenuItem_Click(object sender, EventArgs e)
 		{
-			RelayTarget09.Dispatcher(this, sender, e);
+			ProxyTypeThreeMenuItemHandler.Dispatcher(this, sender, e);
 		}
 
 		[DebuggerNonUserCode]
 		[DebuggerStepThrough]
-		private void ForwardEventFive(object sender, EventArgs e)
+		private void proxyTypeFourMenuItem_Click(object sender, EventArgs e)
 		{
-			RelayTarget10.Dispatcher(this, sender, e);
+			ProxyTypeFourMenuItemHandler.Dispatcher(this, sender, e);
 		}
 
 		[DebuggerNonUserCode]

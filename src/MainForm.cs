@@ -135,8 +135,8 @@ public sealed partial class MainForm : Form
     private ToolStripSeparator cellSeparator02;
     private TrackBar detailTrackBar;
     private PictureBox detailPictureBox;
-    private ToolStripMenuItem detailMenuItem01;
-    private ToolStripMenuItem detailMenuItem02;
+    private ToolStripMenuItem proxyTypeThreeMenuItem;
+    private ToolStripMenuItem proxyTypeFourMenuItem;
     private ToolStripButton detailToolButton;
     private ToolStripMenuItem detailMenuItem03;
     private ToolStripMenuItem detailMenuItem04;
@@ -327,7 +327,7 @@ public sealed partial class MainForm : Form
     private byte[] tertiaryIconBytes;
     public bool IsOptionA;
     public bool IsOptionB;
-    public int LimitValue01;
+    public int SecondsTryWake;
     public int LimitValue02;
     public string DefaultText;
     public bool IsOptionC;

@@ -132,7 +132,7 @@ namespace App {
         /// </summary>
         private void saveButton_Click(object sender, EventArgs e) {
             if (int.TryParse(textBox_SecondsTryWake.Text, out int secondsTryWake)) {
-                preferences.LimitValue01 = secondsTryWake;
+                preferences.SecondsTryWake = secondsTryWake;
             }
             DialogResult = DialogResult.OK;
             Close();

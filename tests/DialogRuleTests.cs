@@ -9,7 +9,7 @@ namespace App.Tests
     {
         private static MainForm2 OpenConfiguration(MainForm preferences)
         {
-            var dialog = new MainForm2(preferences, preferences.LimitValue01);
+            var dialog = new MainForm2(preferences, preferences.SecondsTryWake);
             dialog.Show();
             return dialog;
         }
@@ -43,27 +43,27 @@ namespace App.Tests
         [Fact]
         public void ConfigurationSaveWithAnEmptyTimeoutKeepsTheOldOne()
         {
-            var preferences = new MainForm { LimitValue01 = 30 };
+            var preferences = new MainForm { SecondsTryWake = 30 };
             MainForm2 dialog = OpenConfiguration(preferences);
             Dialogs.Find<TextBox>(dialog, "textBox_SecondsTryWake").Text = "";
 
             Dialogs.Find<Button>(dialog, "SaveButton").PerformClick();
 
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
-            Assert.Equal(30, preferences.LimitValue01);
+            Assert.Equal(30, preferences.SecondsTryWake);
         }
 
         [Fact]
         public void ConfigurationCancelStoresNothing()
         {
-            var preferences = new MainForm { LimitValue01 = 30 };
+            var preferences = new MainForm { SecondsTryWake = 30 };
             MainForm2 dialog = OpenConfiguration(preferences);
             Dialogs.Find<TextBox>(dialog, "textBox_SecondsTryWake").Text = "99";
 
             Dialogs.Find<Button>(dialog, "CancelButton").PerformClick();
 
             Assert.True(dialog.IsDisposed);
-            Assert.Equal(30, preferences.LimitValue01);
+            Assert.Equal(30, preferences.SecondsTryWake);
         }
 
         [Fact]

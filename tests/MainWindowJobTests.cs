@@ -26,8 +26,8 @@ namespace App.Tests
             MainForm form = OpenMainWindow();
 
             Assert.Equal("App", form.Text);
-            Assert.Equal("ProxyTypeThree", MenuItem(form, "toolsMenuItem", "detailMenuItem01").Text);
-            Assert.Equal("ProxyTypeFour", MenuItem(form, "toolsMenuItem", "detailMenuItem02").Text);
+            Assert.Equal("ProxyTypeThree", MenuItem(form, "toolsMenuItem", "proxyTypeThreeMenuItem").Text);
+            Assert.Equal("ProxyTypeFour", MenuItem(form, "toolsMenuItem", "proxyTypeFourMenuItem").Text);
 
             MenuItem(form, "fileMenuItem", "exitMenuItem").PerformClick();
 
@@ -38,7 +38,7 @@ namespace App.Tests
         public void SettingsShowsTheTimeoutAndSaveStoresTheTypedOne()
         {
             MainForm form = OpenMainWindow();
-            form.LimitValue01 = 25;
+            form.SecondsTryWake = 25;
 
             MainForm2 dialog = Dialogs.WhileShown<MainForm2>(MenuItem(form, "toolsMenuItem", "settingsMenuItem").PerformClick, settings =>
             {
@@ -53,7 +53,7 @@ namespace App.Tests
             });
 
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
-            Assert.Equal(42, form.LimitValue01);
+            Assert.Equal(42, form.SecondsTryWake);
             Assert.True(dialog.IsDisposed);
             form.Close();
         }
@@ -96,13 +96,13 @@ namespace App.Tests
         [Fact]
         public void ProxyTypeFourFollowsItsCheckBoxAndOkCloses()
         {
-            CheckBoxSetsFeatureFlagAndButtonCloses<ProxyTypeFour>("detailMenuItem02", "button1", DialogResult.OK);
+            CheckBoxSetsFeatureFlagAndButtonCloses<ProxyTypeFour>("proxyTypeFourMenuItem", "button1", DialogResult.OK);
         }
 
         [Fact]
         public void ProxyTypeThreeFollowsItsCheckBoxAndCancelCloses()
         {
-            CheckBoxSetsFeatureFlagAndButtonCloses<ProxyTypeThree>("detailMenuItem01", "button2", DialogResult.Cancel);
+            CheckBoxSetsFeatureFlagAndButtonCloses<ProxyTypeThree>("proxyTypeThreeMenuItem", "button2", DialogResult.Cancel);
         }
     }
 }
