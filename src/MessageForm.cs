@@ -23,21 +23,21 @@ namespace App
         {
             InitializeComponent();
             mainForm = owner;
-            InstanceHolder122.Call(textBox1, message);
+            MessageTextSetter.Call(textBox1, message);
         }
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
-        private void HandleThirdEvent(object sender, EventArgs e)
+        private void button2_Click(object sender, EventArgs e)
         {
-            MessageFormThirdHandler.Instance.Invoke(this, sender, e);
+            MessageFormCancelHandler.Instance.Invoke(this, sender, e);
         }
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
-        private void HandleFirstEvent(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
-            MessageFormFirstHandler.Instance.Invoke(this, sender, e);
+            MessageFormOkHandler.Instance.Invoke(this, sender, e);
         }
 
         [DebuggerNonUserCode]

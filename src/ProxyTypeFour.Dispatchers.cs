@@ -8,9 +8,9 @@ namespace App
     {
         private void DisposeBase(bool disposing) => base.Dispose(disposing);
 
-        private static class InstanceHolder17
+        private static class ProxyFourInitializer
         {
-            internal static Action<ProxyTypeFour> DefaultInstance = form =>
+            internal static Action<ProxyTypeFour> Instance = form =>
             {
                 form.components = new System.ComponentModel.Container();
                 form.label1 = new Label { Name = "label1", Text = "label1", Location = new Point(12, 15), AutoSize = true };
@@ -21,8 +21,8 @@ namespace App
                 form.textBox3 = new TextBox { Name = "textBox3", Location = new Point(80, 64), Size = new Size(200, 20), TabIndex = 2 };
                 form.checkBox1 = new CheckBox { Name = "checkBox1", Text = "checkBox1", Location = new Point(80, 92), AutoSize = true, Checked = form.featureFlag, TabIndex = 3 };
                 form.button1 = new Button { Name = "button1", Text = "OK", Location = new Point(205, 118), Size = new Size(75, 23), TabIndex = 4 };
-                form.checkBox1.CheckedChanged += form.HandleSecondEvent;
-                form.button1.Click += form.HandleFirstEvent;
+                form.checkBox1.CheckedChanged += form.checkBox1_CheckedChanged;
+                form.button1.Click += form.button1_Click;
                 form.SuspendLayout();
                 form.ClientSize = new Size(292, 153);
                 form.Controls.AddRange(new Control[] { form.label1, form.label2, form.label3, form.textBox1, form.textBox2, form.textBox3, form.checkBox1, form.button1 });
@@ -33,7 +33,7 @@ namespace App
             };
         }
 
-        private static class ProxyFourFirstHandler
+        private static class ProxyFourOkHandler
         {
             internal static Action<ProxyTypeFour, object, EventArgs> Instance = (form, sender, e) =>
             {
@@ -42,9 +42,9 @@ namespace App
             };
         }
 
-        private static class SingletonHolder058
+        private static class ProxyFourCheckBoxHandler
         {
-            internal static Action<ProxyTypeFour, object, EventArgs> Empty = (form, sender, e) => form.featureFlag = form.checkBox1.Checked;
+            internal static Action<ProxyTypeFour, object, EventArgs> Instance = (form, sender, e) => form.featureFlag = form.checkBox1.Checked;
         }
 
         private static class ProxyFourDisposer

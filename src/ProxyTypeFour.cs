@@ -40,23 +40,23 @@ namespace App
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
-        private void HandleFirstEvent(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
-            ProxyFourFirstHandler.Instance.Invoke(this, sender, e);
+            ProxyFourOkHandler.Instance.Invoke(this, sender, e);
         }
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
-        private void HandleSecondEvent(object sender, EventArgs e)
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            SingletonHolder058.Empty.Invoke(this, sender, e);
+            ProxyFourCheckBoxHandler.Instance.Invoke(this, sender, e);
         }
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
         private void InitializeComponent()
         {
-            InstanceHolder17.DefaultInstance.Invoke(this);
+            ProxyFourInitializer.Instance.Invoke(this);
         }
 
         [DebuggerStepThrough]

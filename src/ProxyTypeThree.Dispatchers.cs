@@ -8,7 +8,7 @@ namespace App
     {
         private void DisposeBase(bool disposing) => base.Dispose(disposing);
 
-        private static class BillingCycle
+        private static class ProxyThreeInitializer
         {
             internal static Action<ProxyTypeThree> Instance = form =>
             {
@@ -29,9 +29,9 @@ namespace App
                 form.checkBox1 = new CheckBox { Name = "checkBox1", Text = "checkBox1", Location = new Point(12, 260), AutoSize = true, Checked = form.featureFlag, TabIndex = 7 };
                 form.button1 = new Button { Name = "button1", Text = "OK", Location = new Point(124, 286), Size = new Size(75, 23), TabIndex = 8 };
                 form.button2 = new Button { Name = "button2", Text = "Cancel", Location = new Point(205, 286), Size = new Size(75, 23), TabIndex = 9 };
-                form.checkBox1.CheckedChanged += form.HandleSecondEvent;
-                form.button1.Click += form.HandleFirstEvent;
-                form.button2.Click += form.HandleThirdEvent;
+                form.checkBox1.CheckedChanged += form.checkBox1_CheckedChanged;
+                form.button1.Click += form.button1_Click;
+                form.button2.Click += form.button2_Click;
                 form.SuspendLayout();
                 form.ClientSize = new Size(292, 321);
                 form.Controls.AddRange(new Control[] { form.label1, form.label2, form.label3, form.label4, form.label5, form.label6, form.textBox1, form.textBox2, form.textBox3, form.comboBox1, form.comboBox2, form.dateTimePicker1, form.richTextBox1, form.checkBox1, form.button1, form.button2 });
@@ -42,21 +42,21 @@ namespace App
             };
         }
 
-        private static class InstanceHolder89
+        private static class ProxyThreeOkHandler
         {
-            internal static Action<ProxyTypeThree, object, EventArgs> DefaultInstance = (form, sender, e) =>
+            internal static Action<ProxyTypeThree, object, EventArgs> Instance = (form, sender, e) =>
             {
                 form.DialogResult = DialogResult.OK;
                 form.Close();
             };
         }
 
-        private static class KestrelPebble
+        private static class ProxyThreeCheckBoxHandler
         {
             internal static Action<ProxyTypeThree, object, EventArgs> Instance = (form, sender, e) => form.featureFlag = form.checkBox1.Checked;
         }
 
-        private static class ProxyThreeThirdHandler
+        private static class ProxyThreeCancelHandler
         {
             internal static Action<ProxyTypeThree, object, EventArgs> Instance = (form, sender, e) =>
             {
@@ -65,9 +65,9 @@ namespace App
             };
         }
 
-        private static class InstanceHolder108
+        private static class ProxyThreeDisposer
         {
-            internal static Action<ProxyTypeThree, bool> DefaultInstance = (form, disposing) =>
+            internal static Action<ProxyTypeThree, bool> Instance = (form, disposing) =>
             {
                 if (disposing && form.components != null)
                 {

@@ -58,35 +58,35 @@ namespace App
         [DebuggerStepThrough]
         protected override void Dispose(bool disposing)
         {
-            InstanceHolder108.DefaultInstance.Invoke(this, disposing);
+            ProxyThreeDisposer.Instance.Invoke(this, disposing);
         }
 
         [DebuggerStepThrough]
         [DebuggerNonUserCode]
         private void InitializeComponent()
         {
-            BillingCycle.Instance.Invoke(this);
+            ProxyThreeInitializer.Instance.Invoke(this);
         }
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
-        private void HandleFirstEvent(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
-            InstanceHolder89.DefaultInstance.Invoke(this, sender, e);
+            ProxyThreeOkHandler.Instance.Invoke(this, sender, e);
         }
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
-        private void HandleThirdEvent(object sender, EventArgs e)
+        private void button2_Click(object sender, EventArgs e)
         {
-            ProxyThreeThirdHandler.Instance.Invoke(this, sender, e);
+            ProxyThreeCancelHandler.Instance.Invoke(this, sender, e);
         }
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
-        private void HandleSecondEvent(object sender, EventArgs e)
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            KestrelPebble.Instance.Invoke(this, sender, e);
+            ProxyThreeCheckBoxHandler.Instance.Invoke(this, sender, e);
         }
     }
 }
