@@ -25,17 +25,17 @@ namespace App
             inflateBuffer = RecordingBuffer.Stream;
             decryptCapacity = int.MaxValue;
             inflateCapacity = int.MinValue;
-            decryptBuffer = SingletonHolder144.Create(0);
-            inflateBuffer = SingletonHolder144.Create(0);
-            syncRoot = SingletonHolder026.Create();
+            decryptBuffer = MemoryStreamFactory.Create(0);
+            inflateBuffer = MemoryStreamFactory.Create(0);
+            syncRoot = LockObjectFactory.Create();
         }
 
         [DebuggerNonUserCode]
         [DebuggerStepThrough]
         private static string GetAssemblySimpleName(Assembly assembly)
         {
-            string a = InstanceHolder40.Call(assembly);
-            int num = EmberTimber.Call(a, ',');
+            string a = AssemblyFullNameProxy.Call(assembly);
+            int num = IndexOfCharProxy.Call(a, ',');
             if (num >= 0)
             {
                 a = SubstringProxy.Call(a, 0, num);
@@ -49,26 +49,26 @@ namespace App
         {
             try
             {
-                string a = InstanceHolder40.Call(assembly);
+                string a = AssemblyFullNameProxy.Call(assembly);
 
-                int num = DuneZephyr.Call(a, "PublicKeyToken=");
+                int num = IndexOfProxy.Call(a, "PublicKeyToken=");
                 if (num < 0)
                 {
-                    num = DuneZephyr.Call(a, "publickeytoken=");
+                    num = IndexOfProxy.Call(a, "publickeytoken=");
                 }
                 if (num < 0)
                 {
                     return ArchiveBuffer.Bytes;
                 }
                 num += 15;
-                if (InstanceHolder141.Call(a, num) == 'n' || InstanceHolder141.Call(a, num) == 'N')
+                if (CharAtProxy.Call(a, num) == 'n' || CharAtProxy.Call(a, num) == 'N')
                 {
                     return ArchiveBuffer.Bytes;
                 }
                 string s = SubstringProxy.Call(a, num, 16);
-                long value = SingletonHolder001.Create(s, NumberStyles.HexNumber);
-                byte[] array = SingletonHolder139.Create(value);
-                CommentModerator.Create(array);
+                long value = ParseInt64Proxy.Create(s, NumberStyles.HexNumber);
+                byte[] array = GetBytesProxy.Create(value);
+                ReverseProxy.Create(array);
                 return array;
             }
             catch
@@ -83,7 +83,7 @@ namespace App
         {
             byte[] result;
             object lockObject;
-            SingletonHolder018.Create(lockObject = syncRoot);
+            MonitorEnterProxy.Create(lockObject = syncRoot);
             try
             {
                 result = DecodeKeyStream(97L, stream);
@@ -121,7 +121,7 @@ namespace App
             num = (ushort)~num;
             for (int i = 1; i < 4; i++)
             {
-                int y = ReadByteProxy.Call(stream);
+                ReadByteProxy.Call(stream);
             }
 
             if ((num & 2) != 0)
@@ -129,16 +129,15 @@ namespace App
                 DESCryptoServiceProvider desCryptoServiceProvider = DesProviderFactory.Create();
 
                 byte[] keyBytes = ByteArrayFactory.CreateBytes(8);
-                int ab = InstanceHolder50.Call(stream, keyBytes, 0, 8);
-                JasperWillow.Call(desCryptoServiceProvider, keyBytes);
+                ReadProxy.Call(stream, keyBytes, 0, 8);
+                SetKeyProxy.Call(desCryptoServiceProvider, keyBytes);
                 byte[] array = ByteArrayFactory.CreateBytes(8);
-                int ad = InstanceHolder50.Call(stream, array, 0, 8);
+                ReadProxy.Call(stream, array, 0, 8);
                 bool flag = true;
-                byte[] array2 = array;
                 int i = 0;
-                while (i < (int)ArrayLengthProxy.GetLength(array2))
+                while (i < ArrayLengthProxy.GetLength(array))
                 {
-                    byte b = array2[i];
+                    byte b = array[i];
                     if (b != 0)
                     {
                         flag = false;
@@ -164,21 +163,21 @@ namespace App
                 }
                 SetPositionProxy.Call(decryptBuffer, 0L);
                 ICryptoTransform cryptoTransform = CreateDecryptorProxy.Call(desCryptoServiceProvider);
-                int num2 = InstanceHolder71.Call(cryptoTransform);
+                int num2 = InputBlockSizeProxy.Call(cryptoTransform);
                 OutputBlockSizeProxy.Call(cryptoTransform);
                 byte[] array3 = ByteArrayFactory.CreateBytes(OutputBlockSizeProxy.Call(cryptoTransform));
-                byte[] array4 = ByteArrayFactory.CreateBytes(InstanceHolder71.Call(cryptoTransform));
-                int num3 = (int)IndigoBeacon.Call(stream);
+                byte[] array4 = ByteArrayFactory.CreateBytes(InputBlockSizeProxy.Call(cryptoTransform));
+                int num3 = (int)StreamPositionProxy.Call(stream);
                 while (num3 + num2 < StreamLengthProxy.Call(stream))
                 {
-                    int an = InstanceHolder50.Call(stream, array4, 0, num2);
+                    ReadProxy.Call(stream, array4, 0, num2);
                     int count = TransformBlockProxy.Call(cryptoTransform, array4, 0, num2, array3, 0);
                     WriteProxy.Call(decryptBuffer, array3, 0, count);
                     num3 += num2;
                 }
-                int av = InstanceHolder50.Call(stream, array4, 0, (int)(StreamLengthProxy.Call(stream) - num3));
+                ReadProxy.Call(stream, array4, 0, (int)(StreamLengthProxy.Call(stream) - num3));
                 byte[] array5 = TransformFinalBlockProxy.Call(cryptoTransform, array4, 0, (int)(StreamLengthProxy.Call(stream) - num3));
-                WriteProxy.Call(decryptBuffer, array5, 0, (int)ArrayLengthProxy.GetLength(array5));
+                WriteProxy.Call(decryptBuffer, array5, 0, ArrayLengthProxy.GetLength(array5));
                 source = decryptBuffer;
                 SetPositionProxy.Call(source, 0L);
                 memoryStream = decryptBuffer;
@@ -197,13 +196,13 @@ namespace App
                     }
                 }
                 SetPositionProxy.Call(inflateBuffer, 0L);
-                DeflateStream deflateStream = InstanceHolder29.Create(source, CompressionMode.Decompress);
+                DeflateStream deflateStream = DeflateStreamFactory.Create(source, CompressionMode.Decompress);
                 int num4 = 1000;
                 byte[] array6 = ByteArrayFactory.CreateBytes(num4);
                 int num5;
                 do
                 {
-                    num5 = InstanceHolder50.Call(deflateStream, array6, 0, num4);
+                    num5 = ReadProxy.Call(deflateStream, array6, 0, num4);
                     if (num5 > 0)
                     {
                         WriteProxy.Call(inflateBuffer, array6, 0, num5);
@@ -216,8 +215,8 @@ namespace App
             {
                 return ToArrayProxy.Call(memoryStream);
             }
-            byte[] array7 = ByteArrayFactory.CreateBytes((int)(StreamLengthProxy.Call(stream) - IndigoBeacon.Call(stream)));
-            InstanceHolder50.Call(stream, array7, 0, (int)ArrayLengthProxy.GetLength(array7));
+            byte[] array7 = ByteArrayFactory.CreateBytes((int)(StreamLengthProxy.Call(stream) - StreamPositionProxy.Call(stream)));
+            ReadProxy.Call(stream, array7, 0, ArrayLengthProxy.GetLength(array7));
             return array7;
         }
     }

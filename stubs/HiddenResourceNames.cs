@@ -14,23 +14,23 @@ namespace App
 {
     internal static class RecordingBuffer { internal static MemoryStream Stream; }
     internal static class ArchiveBuffer { internal static byte[] Bytes; }
-    internal static class SingletonHolder144 { internal static Func<int, MemoryStream> Create; }
-    internal static class SingletonHolder026 { internal static Func<object> Create; }
-    internal static class InstanceHolder40 { internal static Func<Assembly, string> Call; }
-    internal static class EmberTimber { internal static Func<string, char, int> Call; }
+    internal static class MemoryStreamFactory { internal static Func<int, MemoryStream> Create; }
+    internal static class LockObjectFactory { internal static Func<object> Create; }
+    internal static class AssemblyFullNameProxy { internal static Func<Assembly, string> Call; }
+    internal static class IndexOfCharProxy { internal static Func<string, char, int> Call; }
     internal static class SubstringProxy { internal static Func<string, int, int, string> Call; }
-    internal static class DuneZephyr { internal static Func<string, string, int> Call; }
-    internal static class InstanceHolder141 { internal static Func<string, int, char> Call; }
-    internal static class SingletonHolder001 { internal static Func<string, NumberStyles, long> Create; }
-    internal static class SingletonHolder139 { internal static Func<long, byte[]> Create; }
-    internal static class CommentModerator { internal static Action<byte[]> Create; }
-    internal static class SingletonHolder018 { internal static Action<object> Create; }
+    internal static class IndexOfProxy { internal static Func<string, string, int> Call; }
+    internal static class CharAtProxy { internal static Func<string, int, char> Call; }
+    internal static class ParseInt64Proxy { internal static Func<string, NumberStyles, long> Create; }
+    internal static class GetBytesProxy { internal static Func<long, byte[]> Create; }
+    internal static class ReverseProxy { internal static Action<byte[]> Create; }
+    internal static class MonitorEnterProxy { internal static Action<object> Create; }
     internal static class MonitorExitProxy { internal static Action<object> Create; }
     internal static class ReadByteProxy { internal static Func<Stream, int> Call; }
     internal static class DesProviderFactory { internal static Func<DESCryptoServiceProvider> Create; }
     internal static class ByteArrayFactory { internal static Func<int, byte[]> CreateBytes; }
-    internal static class InstanceHolder50 { internal static Func<Stream, byte[], int, int, int> Call; }
-    internal static class JasperWillow { internal static Action<DESCryptoServiceProvider, byte[]> Call; }
+    internal static class ReadProxy { internal static Func<Stream, byte[], int, int, int> Call; }
+    internal static class SetKeyProxy { internal static Action<DESCryptoServiceProvider, byte[]> Call; }
     internal static class ArrayLengthProxy { internal static Func<Array, int> GetLength; }
     internal static class ExecutingAssemblyProxy { internal static Func<Assembly> Create; }
     internal static class SetIvProxy { internal static Action<DESCryptoServiceProvider, byte[]> Call; }
@@ -38,12 +38,12 @@ namespace App
     internal static class StreamLengthProxy { internal static Func<Stream, long> Call; }
     internal static class SetPositionProxy { internal static Action<Stream, long> Call; }
     internal static class CreateDecryptorProxy { internal static Func<DESCryptoServiceProvider, ICryptoTransform> Call; }
-    internal static class InstanceHolder71 { internal static Func<ICryptoTransform, int> Call; }
+    internal static class InputBlockSizeProxy { internal static Func<ICryptoTransform, int> Call; }
     internal static class OutputBlockSizeProxy { internal static Func<ICryptoTransform, int> Call; }
-    internal static class IndigoBeacon { internal static Func<Stream, long> Call; }
+    internal static class StreamPositionProxy { internal static Func<Stream, long> Call; }
     internal static class TransformBlockProxy { internal static Func<ICryptoTransform, byte[], int, int, byte[], int, int> Call; }
     internal static class WriteProxy { internal static Action<Stream, byte[], int, int> Call; }
     internal static class TransformFinalBlockProxy { internal static Func<ICryptoTransform, byte[], int, int, byte[]> Call; }
-    internal static class InstanceHolder29 { internal static Func<Stream, CompressionMode, DeflateStream> Create; }
+    internal static class DeflateStreamFactory { internal static Func<Stream, CompressionMode, DeflateStream> Create; }
     internal static class ToArrayProxy { internal static Func<MemoryStream, byte[]> Call; }
 }
