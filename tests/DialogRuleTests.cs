@@ -4,7 +4,7 @@ using Xunit;
 
 namespace App.Tests
 {
-    /// <summary>The rules that the dialogs' jobs rest on.</summary>
+    /// <summary>The rules that the dialogs' buttons and boxes rest on.</summary>
     public class DialogRuleTests
     {
         private static MainForm2 OpenConfiguration(MainForm preferences)

@@ -5,8 +5,8 @@ using Xunit;
 
 namespace App.Tests
 {
-    /// <summary>Each job as a person uses it: the main window open, a menu item clicked.</summary>
-    public class MainWindowJobTests
+    /// <summary>Each menu item as a person uses it: the main window open, the item clicked.</summary>
+    public class MainWindowMenuTests
     {
         private static ToolStripMenuItem MenuItem(MainForm form, string menu, string item)
         {
